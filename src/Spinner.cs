@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class Spinner : MonoBehaviour
 {
+    bool stopMe;
+    int ticks, myPos;
+
     // Start is called before the first frame update
     void Start()
     {
