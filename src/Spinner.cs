@@ -60,6 +60,6 @@ public partial class Spinner : MonoBehaviour
         // myPos=180 gives 36+144=180 ticks, or 900 degrees.
         ticks = (Mathf.Abs(Mathf.Abs(y) - myPos)/5) + (12*12);
         Application.targetFrameRate = ticks;
-        stopMe = !stopMe;
+        stopMe = false;
     }
 }

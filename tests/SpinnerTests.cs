@@ -15,7 +15,7 @@ public class SpinnerTests
         spinner.SendMessage("Update");
         Assert.AreEqual(24, targetFrameRate);
         Assert.IsNull(button.text);
-        spinner.spinMe();
+        spinner.spinMe(); spinner.spinMe();
         var ticks = targetFrameRate;
         Assert.AreEqual("", button.text);
         Assert.IsTrue(ticks is >= 145 and <= 216);
