@@ -43,17 +43,17 @@ public partial class Spinner : MonoBehaviour
     {
         // A multiple of 5 from 5 to 360.
         myPos = Random.Range(1,73)*5;
-        GameObject x   = GameObject.Find("Wheel");
+        GameObject wheel = GameObject.Find("Wheel");
         GameObject.Find("SpinMe").GetComponentInChildren<Text>().text = "";
         float xPos;
-        if (x.transform.localRotation.eulerAngles.x <= 180)
+        if (wheel.transform.localRotation.eulerAngles.x <= 180)
         {
-            xPos = x.transform.localRotation.eulerAngles.x;
+            xPos = wheel.transform.localRotation.eulerAngles.x;
         }
         else
         {
             // Maps the angle into -180..180.
-            xPos = x.transform.localRotation.eulerAngles.x - 360;
+            xPos = wheel.transform.localRotation.eulerAngles.x - 360;
         }
         int y = (int)xPos;
         // Each tick turns 5 degrees, and 144 ticks is at least two full turns; e.g. y=0 and
